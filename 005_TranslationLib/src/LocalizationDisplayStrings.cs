@@ -3335,7 +3335,7 @@ namespace TranslationLib
 
         public static string FavouriteInWrongFormat
         {
-            get { return Translate("FavouriteInWrongFormat "); }
+            get { return Translate("FavouriteInWrongFormat"); }
         }
         public static string DeviceSettingGeneral
         {
