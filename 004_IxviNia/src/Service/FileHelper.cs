@@ -72,7 +72,7 @@ namespace IxviNia.Service
 
                 // Create new directory path
                 string remainderOfPath = dir.Name;
-                string newDestDirectory = destDirectory + remainderOfPath.Replace("IxviNia", "Data Link");
+                string newDestDirectory = destDirectory + (replaceIxviNiaToDataLink ? remainderOfPath.Replace("IxviNia", "Data Link") : remainderOfPath);
 
                 // Create subdirectory of destDirectory that matches dirPath, if it doesn't already exist
                 CreateDirectoryIfNotExist(newDestDirectory);
@@ -90,7 +90,7 @@ namespace IxviNia.Service
                 var file = new DirectoryInfo(fileName);
 
                 // rename file
-                string newFilename = file.Name.Replace("IxviNia", "Data Link");
+                string newFilename = replaceIxviNiaToDataLink ? file.Name.Replace("IxviNia", "Data Link") : file.Name;
 
                 // work around backup layout file overwrite problem
                 if (File.Exists(destDirectory + newFilename))

@@ -136,6 +136,8 @@ namespace IxviNia.Service
         private void CleanupOldLogfiles()
         {
             string[] logFiles = Directory.GetFiles(logPath, _logFile.Replace(".", "_*."));
+            // Oldest first: the names hold their date, and not every file system lists them in order
+            Array.Sort(logFiles, StringComparer.Ordinal);
             int NumFiles = logFiles.GetUpperBound(0) + 1;
 
             if (NumFiles > keepLogFiles)
