@@ -1,0 +1,23 @@
+using System.IO;
+using Xunit;
+
+namespace DataLink.Tests
+{
+    public class UpgradeXrsFirmwareTests
+    {
+        [Fact]
+        public void FlashesAnImage()
+        {
+            Assert.Equal(0, UpgradeXrsFirmware.Program.HandleXrsFirmwareUpdate(3, TestFiles.NewImage(), FlashMagicARMCortexNET.Devices.XR17D152));
+        }
+
+        [Theory]
+        [InlineData(0, true, 1)]
+        [InlineData(3, false, 4)]
+        public void AFailedStepExitsWithItsCode(int comPort, bool imageExists, int exitCode)
+        {
+            var image = imageExists ? TestFiles.NewImage() : Path.Combine(TestFiles.NewDirectory(), "missing.bin");
+            Assert.Equal(exitCode, UpgradeXrsFirmware.Program.HandleXrsFirmwareUpdate(comPort, image, FlashMagicARMCortexNET.Devices.XR17D152));
+        }
+    }
+}
