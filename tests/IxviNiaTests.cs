@@ -10,7 +10,7 @@ using Xunit;
 
 namespace DataLink.Tests
 {
-    public class IxviNiaTests
+    public class IxviNiaTests : IDisposable
     {
         private static readonly string LogFile = Path.Combine(Globals.CommonAppDataPath, "Data Link.log");
 
@@ -83,34 +83,20 @@ namespace DataLink.Tests
         [Fact]
         public void GetPortDescriptionFindsTheFriendlyName()
         {
-            try
-            {
-                AddPort("Port1", "COM41", "Test port (COM41)");
-                Assert.Equal("Test port (COM41)", ComPortNameRegistryService.GetPortDescription(ComPortNameRegistryService.ComPortRegistryRootFolder, "COM41"));
-            }
-            finally
-            {
-                RemovePorts();
-            }
+            AddPort("Port1", "COM41", "Test port (COM41)");
+            Assert.Equal("Test port (COM41)", ComPortNameRegistryService.GetPortDescription(ComPortNameRegistryService.ComPortRegistryRootFolder, "COM41"));
         }
 
         [Fact]
         public void GetPortDescriptionOfAnUnknownOrMovedPort()
         {
-            try
-            {
-                AddPort("Port1", "COM42", "Old place (COM42)");
-                Assert.Equal("", ComPortNameRegistryService.GetPortDescription(ComPortNameRegistryService.ComPortRegistryRootFolder, "COM99"));
-                Assert.Equal("Old place (COM42)", ComPortNameRegistryService.GetPortDescription(ComPortNameRegistryService.ComPortRegistryRootFolder, "COM42"));
+            AddPort("Port1", "COM42", "Old place (COM42)");
+            Assert.Equal("", ComPortNameRegistryService.GetPortDescription(ComPortNameRegistryService.ComPortRegistryRootFolder, "COM99"));
+            Assert.Equal("Old place (COM42)", ComPortNameRegistryService.GetPortDescription(ComPortNameRegistryService.ComPortRegistryRootFolder, "COM42"));
 
-                RemovePorts();
-                AddPort("Port2", "COM42", "New place (COM42)");
-                Assert.Equal("New place (COM42)", ComPortNameRegistryService.GetPortDescription(ComPortNameRegistryService.ComPortRegistryRootFolder, "COM42"));
-            }
-            finally
-            {
-                RemovePorts();
-            }
+            RemovePorts();
+            AddPort("Port2", "COM42", "New place (COM42)");
+            Assert.Equal("New place (COM42)", ComPortNameRegistryService.GetPortDescription(ComPortNameRegistryService.ComPortRegistryRootFolder, "COM42"));
         }
 
         [Fact]
@@ -157,6 +143,14 @@ namespace DataLink.Tests
             {
                 Process.Start("ln", "-s \"device parameters\" \"" + Path.Combine(keyFolder, "Device Parameters") + "\"").WaitForExit();
             }
+        }
+
+        /// <summary>
+        /// Removes the test's registry keys after each test.
+        /// </summary>
+        public void Dispose()
+        {
+            RemovePorts();
         }
 
         private static void RemovePorts()
