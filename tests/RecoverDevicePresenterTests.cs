@@ -32,11 +32,6 @@ namespace DataLink.Tests
             return _presenter.RecoverFirmwareAsync(new RecoverFirmwareEventArgs(comPort, device, file, _connectionManager));
         }
 
-        private static string MissingFile()
-        {
-            return Path.Combine(TestFiles.NewDirectory(), "missing.bin");
-        }
-
         [Fact]
         public async Task RecoversAnXrs2()
         {
@@ -55,7 +50,7 @@ namespace DataLink.Tests
         [Fact]
         public async Task FirmwareFileNotFound()
         {
-            await Recover("XRS", "COM3", MissingFile());
+            await Recover("XRS", "COM3", TestFiles.MissingFile());
             Assert.Equal(new[] { "ShowErrorFirmwareFileEmptyOrNotFound " + LocalizationDisplayStrings.FirmwareFileEmptyOrNotFound }, _view.Calls);
             Assert.Equal(0, _connection.DisposeCount);
         }
@@ -70,7 +65,7 @@ namespace DataLink.Tests
         [Fact]
         public async Task AFailedWow1UpdateShowsAnError()
         {
-            await Recover("WOW1", "COM3", MissingFile());
+            await Recover("WOW1", "COM3", TestFiles.MissingFile());
             var message = string.Format(LocalizationDisplayStrings.FailedToUpdateFirmware, Environment.NewLine);
             Assert.Equal(new[] { "OpenStatusDialog", "CloseStatusDialog", "ShowComPortError " + message }, _view.Calls);
         }

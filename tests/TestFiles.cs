@@ -32,6 +32,11 @@ namespace DataLink.Tests
             return path;
         }
 
+        public static string MissingFile()
+        {
+            return Path.Combine(NewDirectory(), "missing.bin");
+        }
+
         public static string NewImage()
         {
             var path = Path.Combine(NewDirectory(), "firmware.bin");

@@ -1,4 +1,3 @@
-using System.IO;
 using Xunit;
 
 namespace DataLink.Tests
@@ -16,7 +15,7 @@ namespace DataLink.Tests
         [InlineData(3, false, 4)]
         public void AFailedStepExitsWithItsCode(int comPort, bool imageExists, int exitCode)
         {
-            var image = imageExists ? TestFiles.NewImage() : Path.Combine(TestFiles.NewDirectory(), "missing.bin");
+            var image = imageExists ? TestFiles.NewImage() : TestFiles.MissingFile();
             Assert.Equal(exitCode, UpgradeXrsFirmware.Program.HandleXrsFirmwareUpdate(comPort, image, FlashMagicARMCortexNET.Devices.XR17D152));
         }
     }

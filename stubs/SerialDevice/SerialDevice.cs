@@ -20,13 +20,13 @@ static class SerialDevice
             Console.Error.WriteLine("No device answers on port " + port);
             return 2;
         }
-        if (imageFile == null || !File.Exists(imageFile) || new FileInfo(imageFile).Length == 0)
+        long length = imageFile != null && File.Exists(imageFile) ? new FileInfo(imageFile).Length : 0;
+        if (length == 0)
         {
             Console.Error.WriteLine("The image file is missing or empty: " + imageFile);
             return 2;
         }
 
-        long length = new FileInfo(imageFile).Length;
         for (long written = 0; written < length; written += BlockSize)
         {
             Console.WriteLine("Writing at 0x{0:x8} ({1} %)", written, written * 100 / length);
