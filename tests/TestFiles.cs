@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using Xunit;
 
@@ -22,6 +23,25 @@ namespace DataLink.Tests
                     directory = directory.Parent;
                 }
                 return Path.Combine(directory.FullName, "bin");
+            }
+        }
+
+        /// <summary>
+        /// Runs a program and waits for it to end.
+        /// </summary>
+        /// <returns>The program's exit code; output gets what it printed.</returns>
+        public static int Run(string fileName, string arguments, out string output)
+        {
+            var startInfo = new ProcessStartInfo(fileName, arguments)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            using (var process = Process.Start(startInfo))
+            {
+                output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return process.ExitCode;
             }
         }
 

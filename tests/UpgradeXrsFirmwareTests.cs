@@ -18,5 +18,15 @@ namespace DataLink.Tests
             var image = imageExists ? TestFiles.NewImage() : TestFiles.MissingFile();
             Assert.Equal(exitCode, UpgradeXrsFirmware.Program.HandleXrsFirmwareUpdate(comPort, image, FlashMagicARMCortexNET.Devices.XR17D152));
         }
+
+        [Fact]
+        public void AnUnknownDeviceLeavesTheDeviceUntouched()
+        {
+            string output;
+
+            Assert.NotEqual(0, TestFiles.Run(System.IO.Path.Combine(TestFiles.BinDirectory, "UpgradeXrsFirmware.exe"), "COM3 \"" + TestFiles.NewImage() + "\" XR17D15", out output));
+            Assert.Contains("Unknown device XR17D15", output);
+            Assert.DoesNotContain("Erasing", output);
+        }
     }
 }

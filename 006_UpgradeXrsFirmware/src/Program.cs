@@ -38,9 +38,12 @@ namespace UpgradeXrsFirmware
 
 			// Get the MCU device type
 			Devices deviceFromUser;
-			// The parse result is ignored, so an unknown device name leaves the enum at its
-			// default value and the update still proceeds.
-			Enum.TryParse<Devices>(args[2], out deviceFromUser);
+			// A device name that does not parse stops the update before the device is touched.
+			if (!Enum.TryParse<Devices>(args[2], out deviceFromUser))
+			{
+				Console.WriteLine("Unknown device " + args[2]);
+				return -1;
+			}
 
 			// Call into the main update function
 			return HandleXrsFirmwareUpdate(baseComPort, dataFileName, deviceFromUser);
