@@ -105,22 +105,28 @@ namespace DataLink.Tests
             var folder = TestFiles.NewDirectory();
             Directory.CreateDirectory(Path.Combine(folder, "Settings"));
             File.WriteAllText(Path.Combine(folder, "Settings", "Data Link.settings"), "settings");
-            var startInfo = new ProcessStartInfo(Path.Combine(TestFiles.BinDirectory, "Data Link - Fix Settings Permissions.exe"), "\"" + folder + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true
-            };
+            string output;
 
-            using (var process = Process.Start(startInfo))
-            {
-                var output = process.StandardOutput.ReadToEnd();
-                process.WaitForExit();
-
-                Assert.Equal(0, process.ExitCode);
-                Assert.Contains("Num Args: 1", output);
-                Assert.Contains(folder, output);
-            }
+            Assert.Equal(0, TestFiles.Run(PermissionsTool, "\"" + folder + "\"", out output));
+            Assert.Contains("Num Args: 1", output);
+            Assert.Contains(folder, output);
         }
+
+        [Fact]
+        public void ThePermissionsToolGoesOnPastAFolderItCannotList()
+        {
+            var folder = TestFiles.NewDirectory();
+            var locked = Path.Combine(folder, "Locked");
+            Directory.CreateDirectory(locked);
+            Process.Start("chmod", "000 \"" + locked + "\"").WaitForExit();
+            string output;
+
+            // root may list any folder, so the tool runs as nobody
+            Assert.Equal(0, TestFiles.Run("runuser", "-u nobody -- mono \"" + PermissionsTool + "\" \"" + folder + "\"", out output));
+            Assert.Contains("Cannot list " + locked, output);
+        }
+
+        private static readonly string PermissionsTool = Path.Combine(TestFiles.BinDirectory, "Data Link - Fix Settings Permissions.exe");
 
         private const string TestPortsKey = @"SYSTEM\CurrentControlSet\Enum\DataLinkTests";
 

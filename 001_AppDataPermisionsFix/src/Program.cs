@@ -21,11 +21,18 @@ namespace AppDataPermisionsFix
         static void PermissionsRecurse(String foldername)
         {
             Program.GrantAccessToEveryOne(foldername);
-            foreach (String folder in Directory.GetDirectories(foldername))
-                PermissionsRecurse(folder);
+            try
+            {
+                foreach (String folder in Directory.GetDirectories(foldername))
+                    PermissionsRecurse(folder);
 
-            foreach (String file in Directory.GetFiles(foldername))
-                GrantAccessToEveryOne(file);
+                foreach (String file in Directory.GetFiles(foldername))
+                    GrantAccessToEveryOne(file);
+            }
+            catch (UnauthorizedAccessException)
+            {
+                System.Console.Out.WriteLine("Cannot list " + foldername);
+            }
         }
 
         private static bool GrantAccessToEveryOne(string fullPath = null)
