@@ -174,22 +174,24 @@ namespace IxviNia.Service
         /// <param name="foldername">The folder to fix for everyone</param>
         public static void FixEveryonePermissionForAdminCreatedFiles(string foldername)
         {
-            Process p = new Process();
-            p.StartInfo.FileName = "Data Link - Fix Settings Permissions.exe";
-            p.StartInfo.UseShellExecute = true;
-            p.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
-            p.StartInfo.Arguments = "\"" + foldername + "\"";
-
-            //http://www.codeproject.com/Articles/6086/How-to-Run-an-External-Program-as-an-Administrator
-            if (System.Environment.OSVersion.Version.Major >= 6)
+            using (Process p = new Process())
             {
-                //And run elevated
-                p.StartInfo.Verb = "runas"; //run elevated
+                p.StartInfo.FileName = "Data Link - Fix Settings Permissions.exe";
+                p.StartInfo.UseShellExecute = true;
+                p.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
+                p.StartInfo.Arguments = "\"" + foldername + "\"";
+
+                //http://www.codeproject.com/Articles/6086/How-to-Run-an-External-Program-as-an-Administrator
+                if (System.Environment.OSVersion.Version.Major >= 6)
+                {
+                    //And run elevated
+                    p.StartInfo.Verb = "runas"; //run elevated
+                }
+
+                p.Start(); 
+
+                p.WaitForExit();
             }
-
-            p.Start(); 
-
-            p.WaitForExit();
         }
     }
 }

@@ -13,6 +13,7 @@ namespace IxviNia.Service
         private string logPath = string.Empty;
         private string _logFile = "Data Link.log";
         private bool writerLocked = false;
+        private readonly object writerLock = new object();
 
         public LogService()
         {
@@ -41,7 +42,11 @@ namespace IxviNia.Service
         /// <param name="log">log message</param>
         public void WriteLog(string log)
         {
-            WriteLog(log, 0);
+            // one writer at a time
+            lock (writerLock)
+            {
+                WriteLog(log, 0);
+            }
         }
 
         /// <summary>
