@@ -38,7 +38,7 @@ namespace AppDataPermisionsFix
         private static bool GrantAccessToEveryOne(string fullPath = null)
         {
             NTAccount everyoneAccount = new SecurityIdentifier(WellKnownSidType.WorldSid, null).Translate(typeof(NTAccount)) as NTAccount;
-            string everyone = (everyoneAccount != null ? everyoneAccount.ToString() : null) ?? "everyone";
+            string everyone = everyoneAccount != null ? everyoneAccount.ToString() : "everyone";
 
             if (fullPath == null) return false;
 

@@ -36,7 +36,8 @@ namespace IxviNia.Service
         public static bool GrantAccessToEveryOne(string fullPath)
         {
             // Using SecurityIdentifier to get the locale specific strings for everyone
-            string everyoneString = new SecurityIdentifier(WellKnownSidType.WorldSid, null).Translate(typeof(NTAccount)) as NTAccount != null ? new SecurityIdentifier(WellKnownSidType.WorldSid, null).Translate(typeof(NTAccount)).ToString() : "everyone";
+            var everyoneAccount = new SecurityIdentifier(WellKnownSidType.WorldSid, null).Translate(typeof(NTAccount)) as NTAccount;
+            string everyoneString = everyoneAccount != null ? everyoneAccount.ToString() : "everyone";
             var directoryInfo = new DirectoryInfo(fullPath);
             var dirSecurity = directoryInfo.GetAccessControl();
             dirSecurity.AddAccessRule(new FileSystemAccessRule(everyoneString, FileSystemRights.FullControl,
