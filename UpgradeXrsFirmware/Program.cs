@@ -9,7 +9,7 @@ namespace UpgradeXrsFirmware
         /// <summary>
         /// Set only until the first progress callback, then cleared for the rest of the process.
         /// </summary>
-        private static bool _address = true;
+        private static bool _firstCallback = true;
         private static int _progAddress = 10000;
 
 		/// <summary>
@@ -202,10 +202,10 @@ namespace UpgradeXrsFirmware
 			// The first callback of the process, whichever operation it belongs to, fixes
 			// _progAddress; later percentages are scaled against it, so this relies on the first
 			// value being the largest address reported.
-			if (_address)
+			if (_firstCallback)
 			{
 				_progAddress = (int)value;
-				_address = false;
+				_firstCallback = false;
 				Console.WriteLine("Address = " + _progAddress);
 			}
 
