@@ -59,9 +59,6 @@ namespace DataLink.BusinessLayer.Presenters
         }
         public async Task RecoverFirmwareAsync(RecoverFirmwareEventArgs eventArgs)
         {
-            string comPort = eventArgs.ComPort;
-            string deviceName = eventArgs.DeviceName;
-            var filePath = eventArgs.FilePath;
             // S3 and WOW1 are flashed by their own tools. They skip the device-selected and
             // file-exists checks and do not stop connections first.
             if (eventArgs.DeviceName == "S3")
@@ -100,11 +97,11 @@ namespace DataLink.BusinessLayer.Presenters
                 // comes from that thread, not the UI thread.
                 await TaskEx.Run(() =>
                 {
-                    if (deviceName == LocalizationDisplayStrings.Select)
+                    if (eventArgs.DeviceName == LocalizationDisplayStrings.Select)
                     {
                         _view.ShowErrorNoDeviceSelected();
                     }
-                    else if (string.IsNullOrWhiteSpace(filePath) || !File.Exists(filePath))
+                    else if (string.IsNullOrWhiteSpace(eventArgs.FilePath) || !File.Exists(eventArgs.FilePath))
                     {
                         _view.ShowErrorFirmwareFileEmptyOrNotFound(LocalizationDisplayStrings.FirmwareFileEmptyOrNotFound);
                     }
@@ -116,8 +113,8 @@ namespace DataLink.BusinessLayer.Presenters
                         _view.OpenStatusDialog(false, false);
                         // "XRS2" and "SRS2" use programVersion "2009"; every other device name
                         // uses "2006".
-                        var programVersion = (deviceName == "XRS2" || deviceName == "SRS2") ? "2009" : "2006";
-                        firmwareManager.LaunchAppToInstallFirmware(comPort, filePath, programVersion);
+                        var programVersion = (eventArgs.DeviceName == "XRS2" || eventArgs.DeviceName == "SRS2") ? "2009" : "2006";
+                        firmwareManager.LaunchAppToInstallFirmware(eventArgs.ComPort, eventArgs.FilePath, programVersion);
                         _view.CloseStatusDialog();
                         // InstallFirmwareError is read only after LaunchAppToInstallFirmware
                         // returns, so that call is expected to finish before the check.
